@@ -54,7 +54,7 @@ namespace FH_Telbetec.Code
         #region Member IDs
 
         /// <summary>
-        /// Never assigned in the constructor shown, so it must be set before Init is called.
+        /// Not assigned in the constructor; GetImplementation sets it before Init is called.
         /// </summary>
         internal System.Collections.Generic.Dictionary<object, string> IdRefDictionary { get; set; }
 
